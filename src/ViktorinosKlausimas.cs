@@ -23,12 +23,12 @@ namespace ViktorinaSuKlasemisFinal
             }
         }
         /// <summary>
-        /// Compares the typed number with the 1-based answer number. int.Parse throws on empty or
-        /// non-numeric input, and numbers outside 1 to 3 just count as wrong.
+        /// Compares the typed number with the 1-based answer number. Empty or non-numeric input,
+        /// and numbers outside 1 to 3, just count as wrong.
         /// </summary>
         public bool Patikrink()
         {
-            int atsakymas = int.Parse(Console.ReadLine());
+            int.TryParse(Console.ReadLine(), out int atsakymas);
             if (atsakymas == Atsakymas)
             {
                 return true;

@@ -43,6 +43,17 @@ namespace ViktorinaSuKlasemisFinal
             Assert.Contains("Your score 4", isvestis);
         }
 
+        [Fact]
+        public void PatikrinkRaidesLaikoKlaidingu()
+        {
+            ViktorinosKlausimas klausimas = new ViktorinosKlausimas("", new[] { "a", "b", "c" }, 1);
+            bool teisingas = true;
+
+            Paleisk("x\n", () => teisingas = klausimas.Patikrink());
+
+            Assert.False(teisingas);
+        }
+
         [Theory]
         [InlineData(1, "Got a bit lucky")]
         [InlineData(4, "Mediocre MORSOV!")]
